@@ -18,9 +18,17 @@ public class utility_SaveMesh : MonoBehaviour
     }
     public virtual void Update ()
     {
+        if (this.saveAsset)
+        {
+            this.saveAsset = false;
+            this.SaveAsset();
+        }
     }
     public virtual void SaveAsset ()
     {
+#if UNITY_EDITOR
+        UnityEditor.AssetDatabase.CreateAsset(this.GetComponent<MeshFilter>().sharedMesh, "Assets/" + this.useName + ".asset");
+#endif
     }
     public virtual void Main ()
     {
