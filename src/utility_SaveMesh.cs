@@ -14,7 +14,6 @@ public class utility_SaveMesh : MonoBehaviour
     }
     public virtual void Start ()
     {
-        return;
     }
     public virtual void Update ()
     {
